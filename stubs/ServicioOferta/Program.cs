@@ -221,10 +221,10 @@ namespace ServicioOferta {
             return socios.Where(s => s.Datos.CardCode == cardCode).Select(s => s.Datos).FirstOrDefault();
         }
 
-        int NuevoSocio(SocioNegocio socio, string cardType, string project) {
+        int NuevoSocio(SocioNegocio socio, string cardType) {
             int numero = socios.Count + 1;
             socio.CardCode = socio.CardCode ?? cardType + numero;
-            socios.Add((socio, cardType, project));
+            socios.Add((socio, cardType, null));
             return numero;
         }
 
@@ -326,17 +326,17 @@ namespace ServicioOferta {
             if (socio == null || string.IsNullOrEmpty(socio.CardCode) || string.IsNullOrEmpty(socio.CardName))
                 return "ERROR: el XML no trae un SocioNegocio con CardCode y CardName";
             if (Socio(socio.CardCode) != null) return "ERROR: el socio " + socio.CardCode + " ya existe";
-            NuevoSocio(socio, "C", null);
+            NuevoSocio(socio, "C");
             return socio.CardCode;
         }
 
         public int NuevoClienteSimple(string nombre, int telefono) {
-            return NuevoSocio(new SocioNegocio { CardName = nombre }, "C", null);
+            return NuevoSocio(new SocioNegocio { CardName = nombre }, "C");
         }
 
         public Proceso[] Registrar_ClienteInteresado(string sNombre, string sAPaterno, string sAMaterno, string sTipoPersona, string sPais, string sDepartamento, string sProvincia, string sDistrito, string sTelefono1, string sTelefono2, string sObservacion, string sFechaCreacion, string sEmail, string sEquipo, string sTipoDoc) {
             SocioNegocio lead = new SocioNegocio { CardName = string.Join(" ", new[] { sNombre, sAPaterno, sAMaterno }.Where(n => !string.IsNullOrEmpty(n))), TipoDoc = sTipoDoc };
-            NuevoSocio(lead, "L", null);
+            NuevoSocio(lead, "L");
             return Respuesta("OK", "Cliente interesado registrado", lead.CardCode);
         }
 
