@@ -93,6 +93,7 @@ public class ServicioOfertaTests : IDisposable {
         Assert.Equal(new[] { "A0001", "A0004" }, Buscar("", "tal-", "N", "ALM01", "").Select(a => a.ItemCode));
         Assert.Equal(new[] { "A0002", "A0004" }, Buscar("", "", "N", "ALM01", "2").Select(a => a.ItemCode));
         Assert.Equal(new[] { "A0001", "A0002" }, Buscar("", "", "Y", "ALM02", "").Select(a => a.ItemCode));
+        Assert.Equal(new[] { ("A0001", 16m), ("A0002", 7m), ("A0003", 30m), ("A0004", 3m) }, Buscar("", "", "Y", "", "").Select(a => (a.ItemCode, a.OnHand)));
     }
 
     [Fact]

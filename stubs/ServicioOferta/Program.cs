@@ -258,7 +258,7 @@ namespace ServicioOferta {
             List<Articulo> encontrados = new List<Articulo>();
             foreach (var articulo in articulos) {
                 Articulo a = articulo.Datos;
-                decimal enAlmacen = existencias.Where(e => e.ItemCode == a.ItemCode && e.WhsCode == sWhsCode).Sum(e => e.OnHand);
+                decimal enAlmacen = existencias.Where(e => e.ItemCode == a.ItemCode && Coincide(sWhsCode, e.WhsCode)).Sum(e => e.OnHand);
                 if (!Contiene(sItemName, a.ItemName) || !Contiene(sU_STR_CODANT, a.U_STR_CODANT) || !Coincide(sFirmCode, articulo.FirmCode)
                     || (sCStock == "Y" && enAlmacen <= 0)) continue;
                 decimal precio = precios.Where(p => p.ItemCode == a.ItemCode && p.ListNum == iListNum).Sum(p => p.Price);
